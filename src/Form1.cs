@@ -29,9 +29,9 @@ namespace emotify {
             // it once all sizes are written.
             using (Image img = Image.FromFile(fileName)) {
                 foreach (var size in eSizes) {
-                    string destFile = destinationdir + "\\" +
+                    string destFile = Path.Combine(destinationdir,
                         Path.GetFileNameWithoutExtension(fileName) + "-" +
-                        size + "x" + size + ".png";
+                        size + "x" + size + ".png");
 
                     PictureBox pb = null;
 
