@@ -76,11 +76,20 @@ namespace emotify {
             OpenFileDialog ofd = new OpenFileDialog();
 
             if (ofd.ShowDialog() == DialogResult.OK) {
+                Image img;
+                try {
+                    img = Image.FromFile(ofd.FileName);
+                } catch (Exception ex) when (ex is OutOfMemoryException || ex is ArgumentException) {
+                    // Image.FromFile throws these for a file that is not a readable picture; the
+                    // picture opened before stays.
+                    MessageBox.Show(ofd.FileName + " is not a picture that can be opened.");
+                    return;
+                }
                 this.fileName = ofd.FileName;
                 // Outputs go next to the source, so the folder must be writable.
                 this.destinationdir = Path.GetDirectoryName(fileName);
                 textBox_openFile.Text = fileName;
-                pictureBox_openFile.Image = Image.FromFile(fileName);
+                pictureBox_openFile.Image = img;
             }
         }
 

@@ -46,12 +46,21 @@ namespace emotify.Tests {
         public void Open_ShowsPathAndPicture_CancelChangesNothing() {
             string picture = MakePicture("cat.png", 40, 30);
             using (Form1 form = ShowForm()) {
-                AnswerFileDialog(null);
+                AnswerDialog("Cancel");
                 Find<Button>(form, "btn_openFile").PerformClick();
                 Assert.Equal("", Find<TextBox>(form, "textBox_openFile").Text);
                 Assert.Null(Find<PictureBox>(form, "pictureBox_openFile").Image);
 
-                AnswerFileDialog(picture);
+                AnswerDialog("Open", picture);
+                Find<Button>(form, "btn_openFile").PerformClick();
+                Assert.Equal(picture, Find<TextBox>(form, "textBox_openFile").Text);
+                Assert.Equal(new Size(40, 30), Find<PictureBox>(form, "pictureBox_openFile").Image.Size);
+
+                // A file that is not a picture is refused with a message box and changes nothing.
+                string notes = Path.Combine(dir, "notes.txt");
+                File.WriteAllText(notes, "not a picture");
+                AnswerDialog("Open", notes);
+                AnswerDialog("OK");
                 Find<Button>(form, "btn_openFile").PerformClick();
                 Assert.Equal(picture, Find<TextBox>(form, "textBox_openFile").Text);
                 Assert.Equal(new Size(40, 30), Find<PictureBox>(form, "pictureBox_openFile").Image.Size);
@@ -62,7 +71,7 @@ namespace emotify.Tests {
         public void Emotify_WritesThreeSquarePngsBesideTheSourceAndPreviewsThem() {
             string picture = MakePicture("cat.png", 40, 30);
             using (Form1 form = ShowForm()) {
-                AnswerFileDialog(picture);
+                AnswerDialog("Open", picture);
                 Find<Button>(form, "btn_openFile").PerformClick();
                 Find<Button>(form, "btn_emotify").PerformClick();
 
@@ -103,18 +112,20 @@ namespace emotify.Tests {
             return (T)form.Controls.Find(name, false)[0];
         }
 
-        // Answers the modal file dialog that the next click opens: under Mono it is a form with
-        // an editable File name combo box and Open and Cancel buttons. A null path cancels.
-        private static void AnswerFileDialog(string path) {
+        // Clicks the button of the next modal form that has one of that text: under Mono the file
+        // dialog is a form with an editable File name combo box and Open and Cancel buttons, and a
+        // message box a form with an OK button. A path given goes into the File name box first.
+        private static void AnswerDialog(string button, string path = null) {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) => {
-                Form dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog == null)
+                Button answer = Application.OpenForms.OfType<Form>().Where(f => f.Modal)
+                    .SelectMany(f => f.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == button);
+                if (answer == null)
                     return;
                 timer.Stop();
                 if (path != null)
-                    dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == (path != null ? "Open" : "Cancel")).PerformClick();
+                    answer.Parent.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                answer.PerformClick();
             };
             timer.Start();
         }
