@@ -64,7 +64,10 @@ namespace emotify {
                             if (pb == null)
                                 return;
 
-                            // A copy is shown because bm is disposed when its using block ends.
+                            // A copy is shown because bm is disposed when its using block ends;
+                            // the copy shown by an earlier run is released.
+                            if (pb.Image != null)
+                                pb.Image.Dispose();
                             pb.Image = new Bitmap(bm);
                         }
                     }
@@ -89,6 +92,9 @@ namespace emotify {
                 // Outputs go next to the source, so the folder must be writable.
                 this.destinationdir = Path.GetDirectoryName(fileName);
                 textBox_openFile.Text = fileName;
+                // The picture opened before is released, so its file is no longer locked.
+                if (pictureBox_openFile.Image != null)
+                    pictureBox_openFile.Image.Dispose();
                 pictureBox_openFile.Image = img;
             }
         }
