@@ -44,7 +44,7 @@ namespace emotify {
                             gr.DrawImage(img, 0, 0, bm.Width, bm.Height);
                             // An existing file with the same name is overwritten, e.g. "cat.jpg"
                             // gives "cat-28x28.png" in the same folder.
-                            bm.Save(destFile, System.Drawing.Imaging.ImageFormat.Png);
+                            bm.Save(destFile, ImageFormat.Png);
 
                             switch (size) {
                                 case 28:
